@@ -25,6 +25,7 @@ namespace WindowsApplication1
         public Form2()
         {
             Load += new EventHandler(Form2_Load);
+            FormClosed += new FormClosedEventHandler(Form2_FormClosed);
             InitializeComponent();
         }
 
