@@ -63,6 +63,7 @@ namespace WindowsApplication1
             TextBox1.DataBindings.Add(new Binding("Text", MySettings.Default, "Password", true, DataSourceUpdateMode.OnPropertyChanged));
             TextBox1.Location = new System.Drawing.Point(12, 33);
             TextBox1.Name = "TextBox1";
+            TextBox1.PasswordChar = '*';
             TextBox1.Size = new System.Drawing.Size(260, 20);
             TextBox1.TabIndex = 0;
             TextBox1.Text = MySettings.Default.Password;

@@ -39,6 +39,7 @@ namespace WindowsApplication1.Tests
             var next = MyProject.Forms.Form2;
             Assert.NotSame(form2, next);
             Assert.Equal("s3cret", next.TextBox1.Text);
+            Assert.Equal('*', next.TextBox1.PasswordChar);
             next.Close();
         }
 
