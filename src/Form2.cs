@@ -264,7 +264,7 @@ namespace WindowsApplication1
             MySettingsProperty.Settings.Password = TextBox1.Text;
         }
 
-        private void Form2_FormClosed(object sends, FormClosedEventArgs e)
+        private void Form2_FormClosed(object sender, FormClosedEventArgs e)
         {
             MySettingsProperty.Settings.Password = TextBox1.Text;
         }
