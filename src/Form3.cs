@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using WindowsApplication1.My;
 namespace WindowsApplication1
 {
     [DesignerGenerated]
@@ -118,11 +119,11 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(TextBox1.Text, WindowsApplication1.My.MyProject.Forms.Form2.TextBox1.Text, false) == 0)
-                WindowsApplication1.My.MyProject.Forms.Form4.Show();
-            if (Operators.CompareString(TextBox1.Text, WindowsApplication1.My.MyProject.Forms.Form2.TextBox1.Text, false) == 0)
-                WindowsApplication1.My.MyProject.Forms.Form1.Hide();
-            if (Operators.CompareString(TextBox1.Text, WindowsApplication1.My.MyProject.Forms.Form2.TextBox1.Text, false) == 0)
+            if (Operators.CompareString(TextBox1.Text, MyProject.Forms.Form2.TextBox1.Text, false) == 0)
+                MyProject.Forms.Form4.Show();
+            if (Operators.CompareString(TextBox1.Text, MyProject.Forms.Form2.TextBox1.Text, false) == 0)
+                MyProject.Forms.Form1.Hide();
+            if (Operators.CompareString(TextBox1.Text, MyProject.Forms.Form2.TextBox1.Text, false) == 0)
                 Close();
         }
 
